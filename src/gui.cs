@@ -1,0 +1,7 @@
+using UnityEngine;
+public class gui : MonoBehaviour {
+	void Start() {
+	}	
+	void Update() {
+	}	
+}
