@@ -20,8 +20,7 @@ public class myCam : MonoBehaviour {
 	}	 
 	
 	public void SetCamOffsetFactor(string offset) {
-		// float.Parse throws on text that isn't a number and follows the current culture's decimal
-		// separator.
-		camOffsetFactor = float.Parse(offset);
+		// float.Parse throws on text that isn't a number; the page sends a dot as the decimal separator.
+		camOffsetFactor = float.Parse(offset, System.Globalization.CultureInfo.InvariantCulture);
 	}
 }
